@@ -140,13 +140,8 @@ namespace Drug_Wl_Mxz.Tests
 			Search(true);
 			Assert.IsType<Drug_Wl_Hz1>(Report());
 			Assert.Equal(4,Rows().Count);
-			foreach (DataRow dr in Rows())
-			{
-				if (dr["VNDR_NM"].ToString() == "甲药业" && dr["INVOICE"].ToString() == "发票入库")
-				{
-					Assert.Equal(25m,Convert.ToDecimal(dr["RTL_AMT"]));
-				}
-			}
+			DataRow[] drs = Report().DataSource.Tables["INV_STOR_DTL"].Select("VNDR_NM='甲药业' and INVOICE='发票入库'");
+			Assert.Equal(25m,Convert.ToDecimal(drs[0]["RTL_AMT"]));
 		}
 
 		[Fact]
