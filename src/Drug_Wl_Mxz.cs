@@ -180,7 +180,7 @@ namespace Drug_Wl_Mxz
 			 
 					strSql=string.Format(strSql,QuoteLiteral(strt_dt),QuoteLiteral(end_dt),QuoteLiteral(vndr_cde),QuoteLiteral(Invoice_flg)); 
 					DataSet ds=Share.dbAccess.ExecuteDataset(CommandType.Text,strSql,"INV_STOR_DTL");
-					Drud_Wl_Dtl rpt = new Drud_Wl_Dtl();
+					Drug_Wl_Dtl rpt = new Drug_Wl_Dtl();
 					rpt.SetDataSource(ds);
 					rpt.SetParameterValue("cre_nm",Global.g_UserName); 
 					rpt.SetParameterValue("hosp_nm",Omd_Class.Imd_Class._danwei);

@@ -108,7 +108,7 @@ namespace Drug_Wl_Mxz.Tests
 			Assert.Equal("全部",all.Text);
 			Assert.Equal(new string[] { "甲药业","乙药业" },new string[] { all.Nodes[0].Text,all.Nodes[1].Text });
 			Assert.Equal(2,all.Nodes.Count);
-			Assert.IsType<Drud_Wl_Dtl>(Report());
+			Assert.IsType<Drug_Wl_Dtl>(Report());
 			Assert.Equal("全部",Report().ParameterFields["vndr_nm"]);
 			//T01 两行、T02（结束日 10:30）、T03、停用供应商的 T04；非入库、非药品、范围外的不算
 			Assert.Equal(5,Rows().Count);

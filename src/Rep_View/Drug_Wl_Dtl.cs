@@ -6,7 +6,7 @@ namespace Rep_View.Drug_Wl_Dtl
 	/// <summary>
 	/// 药品往来明细帐（明细表）
 	/// </summary>
-	public class Drud_Wl_Dtl : ReportClass
+	public class Drug_Wl_Dtl : ReportClass
 	{
 	}
 }
