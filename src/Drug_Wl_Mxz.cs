@@ -186,7 +186,7 @@ namespace Drug_Wl_Mxz
 					rpt.SetParameterValue("hosp_nm",Omd_Class.Imd_Class._danwei);
 					rpt.SetParameterValue("danwei",Omd_Class.Imd_Class._danwei+"药品往来明细帐（明细表）");
 					//判断供应商
-					if ((vndr_cde == "%"))
+					if (vndr_cde == "%")
 					{
 						rpt.SetParameterValue("vndr_nm", "全部");
 					}
@@ -196,12 +196,12 @@ namespace Drug_Wl_Mxz
 					}
 					rpt.SetParameterValue("strt_dt",strt_dt);
 					rpt.SetParameterValue("end_dt",end_dt);
-					crp= (ReportClass)rpt;
+					crp= rpt;
 				}
 				//----------------------------药品往来明细帐（汇总表，包括全部分供应商）----------
 				if( sRep_Id == "2")
 				{
-					if ((vndr_cde == "%"))
+					if (vndr_cde == "%")
 					{
 						strSql="select rownum id,m.* from(  select VNDR_NM,sum(RTL_AMT) RTL_AMT,INVOICE from(  select (select VNDR_NM from inv_vendor where VNDR_CDE=a.VNDR_CDE) VNDR_NM,"
 							+"        (Round(RTL_PRC*STOR_QTY,2)) RTL_AMT,      decode(INVOICE_FLG,'Y','发票入库','采购入库') INVOICE"
@@ -217,7 +217,7 @@ namespace Drug_Wl_Mxz
 						rpt.SetParameterValue("danwei",Omd_Class.Imd_Class._danwei+"药品往来明细帐（汇总表）");
 						rpt.SetParameterValue("strt_dt",strt_dt);
 						rpt.SetParameterValue("end_dt",end_dt);
-						crp= (ReportClass)rpt;
+						crp= rpt;
 					}
 					else
 					{
@@ -234,7 +234,7 @@ namespace Drug_Wl_Mxz
 						rpt.SetParameterValue("hosp_nm",Omd_Class.Imd_Class._danwei);
 						rpt.SetParameterValue("danwei",Omd_Class.Imd_Class._danwei+"药品往来明细帐（汇总表）");
 						//判断供应商
-						if ((vndr_cde == "%"))
+						if (vndr_cde == "%")
 						{
 							rpt.SetParameterValue("vndr_nm", "全部");
 						}
@@ -244,7 +244,7 @@ namespace Drug_Wl_Mxz
 						}
 						rpt.SetParameterValue("strt_dt",strt_dt);
 						rpt.SetParameterValue("end_dt",end_dt);
-						crp= (ReportClass)rpt;
+						crp= rpt;
 					}	
 					 
 				}
